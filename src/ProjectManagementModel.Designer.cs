@@ -1,3 +1,11 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ProjectManagementModel", "FK_Deliverable_Initiative", "Initiative", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ProjectManagementData.Initiative), "Deliverable", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ProjectManagementData.Deliverable), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ProjectManagementModel", "FK_WeeklyStatus_Initiative", "Initiative", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ProjectManagementData.Initiative), "WeeklyStatus", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ProjectManagementData.WeeklyStatus), true)]
+
+#endregion
+
 namespace ProjectManagementData
 {
     #region Contexts
