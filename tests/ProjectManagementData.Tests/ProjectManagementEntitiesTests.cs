@@ -18,10 +18,11 @@ namespace ProjectManagementData.Tests
         }
 
         /// <summary>
-        /// Makes a new SQLite file from the shipped schema and returns its entity connection string.
+        /// Makes a new SQLite file beside the tests from the shipped schema and returns its entity connection string.
         /// </summary>
-        private static string NewDatabase(string file)
+        private static string NewDatabase(string name = null)
         {
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name ?? Guid.NewGuid() + ".db");
             File.Delete(file);
             var builder = new EntityConnectionStringBuilder(ConfigurationManager.ConnectionStrings["ProjectManagementEntities"].ConnectionString);
             builder.ProviderConnectionString = "Data Source=" + file;
@@ -32,15 +33,10 @@ namespace ProjectManagementData.Tests
             return builder.ToString();
         }
 
-        private static string NewDatabase()
-        {
-            return NewDatabase(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db"));
-        }
-
         [Fact]
         public void OpensTheStoreByConfigNameConnectionStringAndEntityConnection()
         {
-            string connectionString = NewDatabase(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ProjectManagement.db"));
+            string connectionString = NewDatabase("ProjectManagement.db");
             using (var context = new ProjectManagementEntities())
             {
                 Assert.True(context.ContextOptions.LazyLoadingEnabled);
